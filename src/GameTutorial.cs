@@ -341,8 +341,7 @@ public partial class GameTutorial :  MonoBehaviour {
 		tutorialWoolyDialog_eng.Add("1026_3","The next match will release the <color=#FC6142>turtle</color>  from the board"); 
 		tutorialWoolyDialog_eng.Add("1026_4","Be careful, the <color=#FC6142>turtle</color> will block the pillows above it"); 
  
-		// This stores the table built just above in tutorialWoolyDialogFR.
-		tutorialWoolyDialogFR = tutorialWoolyDialog_eng;
+		tutorialWoolyDialogENG = tutorialWoolyDialog_eng;
 
 		Hashtable tutorialWoolyDialog_fr = new Hashtable();
 		tutorialWoolyDialog_fr.Add("1_1", "...Where am I? I must've been napping and... Oh no!, I'll miss the season finale! ");
@@ -496,8 +495,7 @@ public partial class GameTutorial :  MonoBehaviour {
 		tutorialWoolyDialog_fr.Add("1026_3","The next match will release the <color=#FC6142>turtle</color>  from the board"); 
 		tutorialWoolyDialog_fr.Add("1026_4","Be careful, the <color=#FC6142>turtle</color> will block the pillows above it"); 
  
-		// This stores the table built just above in tutorialWoolyDialogENG.
-		tutorialWoolyDialogENG = tutorialWoolyDialog_fr;
+		tutorialWoolyDialogFR = tutorialWoolyDialog_fr;
 
 		Hashtable tutorialWoolyDialog_de = new Hashtable();
 		tutorialWoolyDialog_de.Add("1_1", "...Where am I? I must've been napping and... Oh no!, I'll miss the season finale! ");

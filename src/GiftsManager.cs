@@ -689,7 +689,7 @@ public class GiftsManager : MonoBehaviour
     #region Option#2 MysteriousChest
     /// <summary>
     /// An achievement chest always gives the lives and coin entries plus one random power-up.
-    /// Random.Range with int bounds excludes the upper bound, so (2, 9) picks index 2..8.
+    /// Random.Range with int bounds excludes the upper bound, so (2, 10) picks index 2..9.
     /// </summary>
     public void GiveAchievementGift()
     {
@@ -698,7 +698,7 @@ public class GiftsManager : MonoBehaviour
         List<Gift> srgifts = new List<Gift>();
         srgifts.Add(Avhievmenetsgifts[0]);
         srgifts.Add(Avhievmenetsgifts[1]);
-        tmpRandomGift = Random.Range(2, AchiNumberOfPowerUps - 1);
+        tmpRandomGift = Random.Range(2, AchiNumberOfPowerUps);
         srgifts.Add(Avhievmenetsgifts[tmpRandomGift]);
         
 

@@ -105,6 +105,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 						levels.Add (item);
 					}
 					if (levels.Contains ("" + SqlQuery.getMaxLevel ())) {
+						showWindow (tagName);
 					}
 				}
 			}
@@ -179,8 +180,10 @@ public class ManagerWindow_v2 : MonoBehaviour
 			StackSQL.NoAvailable ("Store");
 			break;
 		case "Roulette":
+			roulletteWindow.SetActive (true);
 			break;
 		case "LevelWindow":
+			StartCoroutine (waitMovePortrait (window));
 			break;
 		case "LifeWindow":
 			

@@ -1,0 +1,5 @@
+/// <summary>
+/// A stack window shown with ShowWindow.
+/// </summary>
+public class CloseWindowSale : WindowAnimation {
+}

@@ -1,0 +1,6 @@
+public class DailyRewardController : WindowAnimation {
+
+	public void ShowDailyWindow() {
+		ShowWindow();
+	}
+}

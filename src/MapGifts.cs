@@ -1,0 +1,6 @@
+public class MapGifts : WindowAnimation {
+
+	public void ShowPresentWindow() {
+		ShowWindow();
+	}
+}

@@ -1,0 +1,6 @@
+public class ShowWinOffer : WindowAnimation {
+
+	public void showWindow() {
+		ShowWindow();
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SoundControll : MonoBehaviour
+{
+    public AudioClip megaphonePU;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class blockPowerUp : MonoBehaviour
+{
+    public int powerUpType;
+}
