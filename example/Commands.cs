@@ -45,13 +45,13 @@ public static class Commands
         {
             BindingFlags flags = BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance);
             MethodInfo method = type.GetMethods(flags).FirstOrDefault(m => m.Name == name && !m.IsGenericMethodDefinition
-                && m.GetParameters().Count(p => !p.IsOut) == args.Length);
+                && m.GetParameters().Count(p => !p.IsOut && !p.IsOptional) <= args.Length && m.GetParameters().Count(p => !p.IsOut) >= args.Length);
             if (method == null) continue;
             ParameterInfo[] parameters = method.GetParameters();
             object[] values = new object[parameters.Length];
             int next = 0;
             for (int i = 0; i < parameters.Length; i++)
-                if (!parameters[i].IsOut) values[i] = Parse(args[next++], parameters[i].ParameterType);
+                if (!parameters[i].IsOut) values[i] = next < args.Length ? Parse(args[next++], parameters[i].ParameterType) : parameters[i].DefaultValue;
             object result = method.Invoke(target, values);
             if (result is IEnumerator routine && target is MonoBehaviour behaviour)
             {
@@ -83,15 +83,20 @@ public static class Commands
     {
         foreach (GameObject go in Resources.FindObjectsOfTypeAll<GameObject>())
         {
-            if (!go.activeInHierarchy) continue;
-            int depth = 0;
-            for (Transform parent = go.transform.parent; parent != null; parent = parent.parent) depth++;
-            string line = new string(' ', depth * 2) + go.name;
-            if (go.tag != "Untagged") line += " [" + go.tag + "]";
-            Text text = go.GetComponent<Text>();
-            if (text != null && !string.IsNullOrEmpty(text.text)) line += ": \"" + text.text + "\"";
-            Console.WriteLine(line);
+            if (go.transform.parent == null) Show(go, 0);
         }
+    }
+
+    /// <summary>An active object, then its active children under it.</summary>
+    static void Show(GameObject go, int depth)
+    {
+        if (!go.activeSelf) return;
+        string line = new string(' ', depth * 2) + go.name;
+        if (go.tag != "Untagged") line += " [" + go.tag + "]";
+        Text text = go.GetComponent<Text>();
+        if (text != null && !string.IsNullOrEmpty(text.text)) line += ": \"" + text.text + "\"";
+        Console.WriteLine(line);
+        for (int i = 0; i < go.transform.childCount; i++) Show(go.transform.GetChild(i).gameObject, depth + 1);
     }
 
     /// <summary>Follows "Object.member.member…"; returns the object that holds the last member.</summary>
