@@ -179,6 +179,11 @@ public static class Commands
             if (type.IsAssignableFrom(typeof(GameObject))) return go;
             return Components(go).FirstOrDefault(type.IsInstanceOfType) ?? throw new Exception(text + " has no " + type.Name);
         }
+        if (type == typeof(Vector3))
+        {
+            float[] xyz = text.Trim('(', ')').Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+            return new Vector3(xyz[0], xyz[1], xyz[2]);
+        }
         if (!typeof(IConvertible).IsAssignableFrom(type)) throw new Exception("cannot parse a " + type.Name);
         return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
     }

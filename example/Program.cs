@@ -7,6 +7,8 @@ public static class Program
     public static void Main()
     {
         SceneBuilder.Build();
+        // The player's first frame: Start runs before any command, as in Unity.
+        UnityEngine.EngineLoop.Advance(UnityEngine.EngineLoop.FrameTime);
         Console.WriteLine("scene built; commands: call, set, get, wait, show, prefs");
         string line;
         while ((line = Console.ReadLine()) != null)

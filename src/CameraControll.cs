@@ -18,7 +18,8 @@ public class CameraControll : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Turns the camera by angle degrees round the tower's vertical axis over that many seconds.
+	/// Turns the camera by angle degrees round the tower's vertical axis over that many seconds, the way
+	/// the tower's columns run to the right.
 	/// </summary>
 	public void autoRotateTower(float angle, float seconds, int x) {
 		StartCoroutine(autoRotateTowerCoroutine(angle, seconds));
@@ -31,7 +32,7 @@ public class CameraControll : MonoBehaviour {
 			yield return null;
 			elapsed += Time.deltaTime;
 			float target = seconds > 0f ? angle * Mathf.Clamp01(elapsed / seconds) : angle;
-			transform.RotateAround(tower.position, Vector3.up, target - turned);
+			transform.RotateAround(tower.position, Vector3.down, target - turned);
 			turned = target;
 		}
 	}
