@@ -90,7 +90,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 	public void showWindows()
 	{
 		
-		var tagInfo = StackSQL.getWindowInfo();
+		tagInfo = StackSQL.getWindowInfo();
 		this.tagName = tagInfo [0];
 		if (tagInfo != null && tagInfo [6] != "0") 
 		{
