@@ -125,7 +125,7 @@ public static class Commands
     static IEnumerable<(object, Type)> Holders(string name)
     {
         GameObject go = FindObject(name);
-        if (go != null) return Components(go).Select(c => ((object)c, c.GetType())).ToList();
+        if (go != null) return Components(go).Select(c => ((object)c, c.GetType())).Append((go, typeof(GameObject))).ToList();
         Type type = FindType(name) ?? throw new Exception("no object or type named " + name);
         return new[] { ((object)null, type) };
     }
@@ -208,6 +208,9 @@ public static class Commands
     static string Format(object value)
     {
         if (value == null || value is Object o && o == null) return "null";
+        Type type = value.GetType();
+        if (type.IsValueType && !type.IsPrimitive && !type.IsEnum && type.Namespace == null)
+            return "{" + string.Join(", ", type.GetFields().Select(f => f.Name + " = " + Format(f.GetValue(value)))) + "}";
         return Convert.ToString(value, CultureInfo.InvariantCulture);
     }
 }
