@@ -570,6 +570,7 @@ namespace UnityEngine
         {
             foreach (var child in go.transform.children.ToList()) DestroyTree(child.gameObject);
             go.destroyed = true;
+            go.transform.parentTransform?.children.Remove(go.transform);
             foreach (var c in go.components) c.destroyed = true;
             objects.Remove(go);
             coroutines.RemoveAll(co => co.owner.gameObject == null);
