@@ -91,9 +91,9 @@ public class ManagerWindow_v2 : MonoBehaviour
 	{
 		
 		tagInfo = StackSQL.getWindowInfo();
-		this.tagName = tagInfo [0];
-		if (tagInfo != null && tagInfo [6] != "0") 
+		if (tagInfo != null && tagInfo.Count != 0 && tagInfo [6] != "0") 
 		{
+			this.tagName = tagInfo [0];
 			var dates = tagInfo [6].Split('-');
 			DateTime startDate = DateTime.Parse (dates [0]);
 			DateTime endDate = DateTime.Parse (dates [1]);
@@ -125,7 +125,8 @@ public class ManagerWindow_v2 : MonoBehaviour
 	/// </summary>
 	public void showWindow(string nameWindow)
 	{ 
-		
+		// The row fetched for this window: WindowOffer may fetch and show the next one into tagInfo.
+		List<string> windowInfo = tagInfo;
 		window = GameObject.FindWithTag (nameWindow);
 		switch (nameWindow) {		
 		case "StarBottle":
@@ -135,7 +136,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 			int num = 0;
 			// A store promotion is prepared only while backflvl is 1, and backflvl is reset to 0
 			// once it is shown. Levels map to a promo number, e.g. level 21 gives 2 and level 109
-			// gives 4. Any other level leaves num at 0.
+			// gives 4. Any other level has no promotion, so the store is not shown there.
 			if (PlayerPrefs.GetInt ("backflvl") == 1) {
 				var lvl = SqlQuery.getMaxLevel ();
 				switch (lvl) {
@@ -162,7 +163,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 					break;
 				}
 
-				if (lvl != 7 || lvl != 14) {
+				if (num != 0) {
 					
 					PlayerPrefs.SetInt ("promo", 1);
 					PlayerPrefs.SetInt ("promo" + num, num);
@@ -257,9 +258,9 @@ public class ManagerWindow_v2 : MonoBehaviour
 		}
 
 		// Every window that reaches here is marked unavailable, so it is not picked again. Its
-		// priority, taken from the second field of the last fetched row, is saved in mPriority.
+		// priority, taken from the second field of the row fetched for it, is saved in mPriority.
 		StackSQL.NoAvailable (nameWindow);
-		PlayerPrefs.SetInt ("mPriority", int.Parse (tagInfo [1]));
+		PlayerPrefs.SetInt ("mPriority", int.Parse (windowInfo [1]));
 	}
 
 	IEnumerator waitMovePortrait(GameObject window)

@@ -176,6 +176,16 @@ public class WindowStackTests : SceneTest
         Assert.True(PlayerPrefs.HasKey("timePromo2"));
         Assert.Equal(0, PlayerPrefs.GetInt("backflvl"));
         Assert.False(Available("Store"));
+
+        // A level with no promotion: nothing is prepared or shown, and backflvl waits for one.
+        Find("StorePanel").SetActive(false);
+        SqlQuery.saveLevelReached(22);
+        PlayerPrefs.SetInt("backflvl", 1);
+        OnlyAvailable("Store");
+        manager.getWindowToShow();
+        Assert.False(Active("StorePanel"));
+        Assert.False(PlayerPrefs.HasKey("promo0") || PlayerPrefs.HasKey("timePromo0"));
+        Assert.Equal(1, PlayerPrefs.GetInt("backflvl"));
     }
 
     [Fact]
@@ -204,6 +214,7 @@ public class WindowStackTests : SceneTest
         Assert.False(Available("WindowOffer"));
         Assert.True(Active("RouletteWindow"));
         Assert.False(Available("Roulette"));
+        Assert.Equal(9, PlayerPrefs.GetInt("mPriority"));
 
         // The offer is prepared once per new max level.
         SqlQuery.saveLevelReached(2);
@@ -212,6 +223,15 @@ public class WindowStackTests : SceneTest
         manager.getWindowToShow();
         Assert.True(Active("WindowOfferPanel"));
         Assert.Equal("Promo 1: 120 coins", Find("WindowOfferPanel").GetComponent<Text>().text);
+
+        // Offline with nothing else pending: the offer leaves the stack empty.
+        SqlQuery.saveLevelReached(3);
+        Application.internetReachability = NetworkReachability.NotReachable;
+        OnlyAvailable("WindowOffer");
+        PlayerPrefs.SetInt("mPriority", 0);
+        manager.getWindowToShow();
+        Assert.Empty(StackSQL.getWindowInfo());
+        Assert.Equal(9, PlayerPrefs.GetInt("mPriority"));
     }
 
     [Fact]
