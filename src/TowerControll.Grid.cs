@@ -71,8 +71,7 @@ public partial class TowerControll : MonoBehaviour
 
     public void fireBlockPowerUp(int ren, int col, int type, float delay)
     {
-        // The power-up is used up now: its own pattern hits this block again, and a power-up
-        // still in place would fire once more every time.
+        // The power-up is used up as it fires.
         Block block = blockGrid[ren, col].GetComponent<Block>();
         Destroy(block.powerUpInstance);
         block.powerUpInstance = null;

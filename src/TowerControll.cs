@@ -176,7 +176,7 @@ public partial class TowerControll : MonoBehaviour
 
     public void addBlockPowerUp(GameObject obj)
     {
-        if (obj.GetComponent<Block>().powerUpInstance != null && !obj.GetComponent<Block>().isBussyFalling && !obj.GetComponent<Block>().staticBlock)
+        if (obj.GetComponent<Block>().powerUpInstance != null && !obj.GetComponent<Block>().visited && !obj.GetComponent<Block>().isBussyFalling && !obj.GetComponent<Block>().staticBlock)
         {
             if(this.firePowUp)
             {

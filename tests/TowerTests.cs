@@ -176,7 +176,7 @@ public class TowerTests : SceneTest
     }
 
     [Fact]
-    public void AHitPowerUpIsUsedAtOnceAndItsPatternJoinsAfterTheDelayOnlyWhenFiringIsOn()
+    public void AHitPowerUpIsUsedAtOnceAndItsPatternJoinsAfterTheDelayOnlyWhenFiringIsOnAndNotYetVisited()
     {
         tower.firePowUp = true;
         tower.spawnPowerUp(B(4, 5).gameObject, 4);
@@ -202,6 +202,17 @@ public class TowerTests : SceneTest
         EngineLoop.Advance(1f);
         Assert.Equal(Areas((4, 3)).Count - 1, Selected().Count);
         Assert.Empty(Live("BombPlane(Clone)"));
+
+        // Replace colour selects its new power-up blocks; a later hit in the same selection leaves them be.
+        Restart();
+        tower.firePowUp = true;
+        Paint(0);
+        B(7, 1).originalColor = 3;
+        tower.replaceColorBlockPowerUp(7, 1, 3);
+        tower.selectAreaBlockPowerUp(7, 2);
+        Assert.NotNull(B(7, 1).powerUpInstance);
+        EngineLoop.Advance(1f);
+        Assert.Equal(Areas((7, 2)), Selected());
     }
 
     [Fact]
