@@ -371,8 +371,7 @@ public class GiftsManager : MonoBehaviour
                 break;
         }
 
-        // The report is sent even for a zero quantity, which happens when a premium slot has no
-        // second prize.
+        // The report is sent even for a zero quantity.
         GameControll.instance.GA_roulette(true, indexToSave);
     }
     void GiveFlechasBombas(int quantity)
@@ -667,7 +666,7 @@ public class GiftsManager : MonoBehaviour
 
     /// <summary>
     /// The normal wheel grants a timed unlimited item (coins are counted). The premium wheel grants
-    /// both prizes as counts, including a second prize of quantity 0.
+    /// both prizes as counts; a second prize of quantity 0 (slot 4) is not granted, as it is not shown.
     /// </summary>
     void giveRoulletteGifts(int inex)
     {
@@ -680,7 +679,8 @@ public class GiftsManager : MonoBehaviour
         {
             GivePresent(PremiumRuletaGifts[inex].FirstPrize, PremiumRuletaGifts[inex].FirstPrizequantity);
 
-            GivePresent(PremiumRuletaGifts[inex].SecondPrize, PremiumRuletaGifts[inex].SecondPrizequantity);
+            if (PremiumRuletaGifts[inex].SecondPrizequantity != 0)
+                GivePresent(PremiumRuletaGifts[inex].SecondPrize, PremiumRuletaGifts[inex].SecondPrizequantity);
         }
     }
 
