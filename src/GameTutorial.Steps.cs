@@ -225,7 +225,6 @@ public partial class GameTutorial : MonoBehaviour {
 				case 1:
 					masckTower();
 					showDialogWindow(false, (GameControll.instance.dataBase.tutorialWoolyDialogENG[GameControll.instance.level+"_"+tutorialIndex] as string).Replace("Guapo", catName));
-					dialogWindow.position = new Vector3(dialogWindow.position.x, dialogWindow.position.y, dialogWindow.position.z);
 					tutorialDefend(1);
 					tutorialIndex++;
 					break;
