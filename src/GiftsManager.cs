@@ -1051,8 +1051,8 @@ public class GiftsManager : MonoBehaviour
         for (int i = 0; i < GivenGifts.Count; i++)
         {
 
-            gotThisTypes.Add((TypeOfPresent)GivenGifts[i].type);
-            if ((TypeOfPresent)GivenGifts[i].type == TypeOfPresent.Monedas)
+            gotThisTypes.Add(GivenGifts[i].type);
+            if (GivenGifts[i].type == TypeOfPresent.Monedas)
             {
 
                 gotCoins = true;
@@ -1060,7 +1060,7 @@ public class GiftsManager : MonoBehaviour
                 DesTextCoins = GivenGifts[i].desText;
 
             }
-            if ((TypeOfPresent)GivenGifts[i].type == TypeOfPresent.VidasInfinitas)
+            if (GivenGifts[i].type == TypeOfPresent.VidasInfinitas)
             {
 
                 gotInfiniteTime = true;
@@ -1150,13 +1150,9 @@ public class GiftsManager : MonoBehaviour
     {
         var tmpcoins = PlayerPrefs.GetInt("coins");
         var tmprestar = tmpcoins - cant;
-        
-        int i;
-
-           i = tmprestar;
 
 
-        StartCoroutine(waitAsecond(i, tmpcoins, cant));
+        StartCoroutine(waitAsecond(tmprestar, tmpcoins, cant));
 
     }
 
