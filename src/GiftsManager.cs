@@ -111,12 +111,12 @@ public class GiftsManager : MonoBehaviour
         TypeOfPresent.RuComboFive,TypeOfPresent.RuComboSix,TypeOfPresent.RuComboSevent, TypeOfPresent.RuComboEigth
     };
 
-    TypeOfPresent[] PremiumFirstPrice = new TypeOfPresent[8]{
+    TypeOfPresent[] PremiumFirstPrize = new TypeOfPresent[8]{
             TypeOfPresent.Monedas, TypeOfPresent.Monedas,TypeOfPresent.Monedas,TypeOfPresent.FlechasBombas,
             TypeOfPresent.Monedas,TypeOfPresent.Avion,TypeOfPresent.TNT,TypeOfPresent.Monedas
     };
 
-    TypeOfPresent[] PremiumSecontPrice = new TypeOfPresent[8]{
+    TypeOfPresent[] PremiumSecondPrize = new TypeOfPresent[8]{
             TypeOfPresent.TNT, TypeOfPresent.Unicornio,TypeOfPresent.Varita,TypeOfPresent.CincoMovimientos,
             TypeOfPresent.Monedas,TypeOfPresent.Taladro,TypeOfPresent.Unicornio,TypeOfPresent.Avion
     };
@@ -134,7 +134,7 @@ public class GiftsManager : MonoBehaviour
          0.125f, 0.125f, 0.125f, 0.125f, 
          0.125f, 0.125f, 0.125f, 0.125f};
 
-    string[] FirtsDesTextPremiumRoulete = { "20","10","15","x2", "55","x1","x1","25" };
+    string[] FirstDesTextPremiumRoulete = { "20","10","15","x2", "55","x1","x1","25" };
     string[] SecondDesTextPremiumRoulete = { "x1", "x1", "x2", "x1", "", "x1", "x1", "x1" };
     int[] coinsPremiumRoullete = { 4, 2, 3, 0, 5, 0, 0, 4 };
     int[] SecondcoinsPremiumRoullete = { 0,0,0,0,0,0,0,0 };
@@ -171,7 +171,7 @@ public class GiftsManager : MonoBehaviour
     /// Achievement tables: index 0 is lives, with 900 s shown as "x15" minutes. Index 1 is 10
     /// coins. Indexes 2..9 are single power-ups from which one is drawn.
     /// </summary>
-    GiftsManager.Gift[] Avhievmenetsgifts = new Gift[10];
+    GiftsManager.Gift[] Achievementgifts = new Gift[10];
     GiftsManager.TypeOfPresent[] AchiPresentTypes = new GiftsManager.TypeOfPresent[10]
     {
         TypeOfPresent.VidasInfinitas,TypeOfPresent.Monedas, TypeOfPresent.Varita,TypeOfPresent.Escudo,TypeOfPresent.CincoMovimientos,TypeOfPresent.Avion,TypeOfPresent.TNT,
@@ -331,7 +331,7 @@ public class GiftsManager : MonoBehaviour
                 indexToSave = 1;
                 break;
             case TypeOfPresent.CincoMovimientos:
-                GiveCincoMovimeintos(quantity);
+                GiveCincoMovimientos(quantity);
                 indexToSave = 2;
                 break;
             case TypeOfPresent.Escudo:
@@ -382,7 +382,7 @@ public class GiftsManager : MonoBehaviour
             ArrowCounter.text = "" + PlayerPrefs.GetInt("NumberArrowPowers");
         }
     }
-    void GiveCincoMovimeintos(int quantity)
+    void GiveCincoMovimientos(int quantity)
     {
         PlayerPrefs.SetInt("NumberBombsPowers", PlayerPrefs.GetInt("NumberBombsPowers") + quantity);
         if (BombCounter != null)
@@ -537,10 +537,10 @@ public class GiftsManager : MonoBehaviour
             {
                 GiftProbabilityPremium tmp = new GiftProbabilityPremium(
                     PremiumPremiosRuleta[i]
-                    , PremiumFirstPrice[i], PremiumSecontPrice[i]
+                    , PremiumFirstPrize[i], PremiumSecondPrize[i]
                     , PremiumCantidadPrimero[i], PremiumCantidadSegundo[i]
                     , PremiumProbabilidadRegalo[i]
-                    , FirtsDesTextPremiumRoulete[i]
+                    , FirstDesTextPremiumRoulete[i]
                     , coinsPremiumRoullete[i]
                     , SecondDesTextPremiumRoulete[i]
                     , SecondcoinsPremiumRoullete[i]
@@ -668,19 +668,19 @@ public class GiftsManager : MonoBehaviour
     /// The normal wheel grants a timed unlimited item (coins are counted). The premium wheel grants
     /// both prizes as counts; a second prize of quantity 0 (slot 4) is not granted, as it is not shown.
     /// </summary>
-    void giveRoulletteGifts(int inex)
+    void giveRoulletteGifts(int index)
     {
         var RuletaES = PlayerPrefs.GetInt("RuletaES");
         if (RuletaES == 0)
         {
-            GiveUnlimitedPower(RuletaGifts[inex].type, RuletaGifts[inex].quantity);
+            GiveUnlimitedPower(RuletaGifts[index].type, RuletaGifts[index].quantity);
         }
         else
         {
-            GivePresent(PremiumRuletaGifts[inex].FirstPrize, PremiumRuletaGifts[inex].FirstPrizequantity);
+            GivePresent(PremiumRuletaGifts[index].FirstPrize, PremiumRuletaGifts[index].FirstPrizequantity);
 
-            if (PremiumRuletaGifts[inex].SecondPrizequantity != 0)
-                GivePresent(PremiumRuletaGifts[inex].SecondPrize, PremiumRuletaGifts[inex].SecondPrizequantity);
+            if (PremiumRuletaGifts[index].SecondPrizequantity != 0)
+                GivePresent(PremiumRuletaGifts[index].SecondPrize, PremiumRuletaGifts[index].SecondPrizequantity);
         }
     }
 
@@ -693,13 +693,13 @@ public class GiftsManager : MonoBehaviour
     /// </summary>
     public void GiveAchievementGift()
     {
-        CreateAchievemntsGifts();
+        CreateAchievementGifts();
 
         List<Gift> srgifts = new List<Gift>();
-        srgifts.Add(Avhievmenetsgifts[0]);
-        srgifts.Add(Avhievmenetsgifts[1]);
+        srgifts.Add(Achievementgifts[0]);
+        srgifts.Add(Achievementgifts[1]);
         tmpRandomGift = Random.Range(2, AchiNumberOfPowerUps);
-        srgifts.Add(Avhievmenetsgifts[tmpRandomGift]);
+        srgifts.Add(Achievementgifts[tmpRandomGift]);
         
 
         rewardObject.SetActive(true);
@@ -718,11 +718,11 @@ public class GiftsManager : MonoBehaviour
 
     void GiveAchievementPresent()
     {
-        GivePresent(Avhievmenetsgifts[0].type, Avhievmenetsgifts[0].quantity);
-        GivePresent(Avhievmenetsgifts[1].type, Avhievmenetsgifts[1].quantity);
-        GivePresent(Avhievmenetsgifts[tmpRandomGift].type, Avhievmenetsgifts[tmpRandomGift].quantity);
+        GivePresent(Achievementgifts[0].type, Achievementgifts[0].quantity);
+        GivePresent(Achievementgifts[1].type, Achievementgifts[1].quantity);
+        GivePresent(Achievementgifts[tmpRandomGift].type, Achievementgifts[tmpRandomGift].quantity);
     }
-    void CreateAchievemntsGifts()
+    void CreateAchievementGifts()
     {
         for (int i = 0; i < AchiNumberOfPrizes; i++)
         {
@@ -736,7 +736,7 @@ public class GiftsManager : MonoBehaviour
            
             temp = new Gift(1, AchiPrizesQuantity[i], AchiPrizesQuantityText[i], AchiPresentTypes[i], 1,false, AchiCoinsIndexes[i]);
             }
-            Avhievmenetsgifts[i] = temp;
+            Achievementgifts[i] = temp;
         }
 
     }
@@ -748,16 +748,16 @@ public class GiftsManager : MonoBehaviour
     /// Before the first round is finished, the caller picks the gift index, 0..8. After that,
     /// Random.Range(0, 7) picks 0..6. Coins (index 8) are added either way.
     /// </summary>
-    public void GiveJarGifts(int firtsFiveGiftsIndex,bool finishFirstRound)
+    public void GiveJarGifts(int firstFiveGiftsIndex,bool finishFirstRound)
     {
         CreateJarGifts();
         List<Gift> srgifts = new List<Gift>();
 
         if (!finishFirstRound)
         {
-            GivePresent(Jargifts[firtsFiveGiftsIndex].type, Jargifts[firtsFiveGiftsIndex].quantity);
+            GivePresent(Jargifts[firstFiveGiftsIndex].type, Jargifts[firstFiveGiftsIndex].quantity);
             GivePresent(Jargifts[8].type, Jargifts[8].quantity);
-            srgifts.Add(Jargifts[firtsFiveGiftsIndex]);
+            srgifts.Add(Jargifts[firstFiveGiftsIndex]);
             srgifts.Add(Jargifts[8]);
         }
         else {
@@ -1001,7 +1001,7 @@ public class GiftsManager : MonoBehaviour
 
     }
 
-    private void RewardedVideoAdRewardedEvent(IronSourcePlacement ssp)
+    private void RewardedVideoAdRewardedEvent(IronSourcePlacement placement)
     {
         GameControll.instance.restoreAudioAfterVideo();
         IronSourceEvents.onRewardedVideoAdRewardedEvent -= RewardedVideoAdRewardedEvent;
@@ -1037,7 +1037,7 @@ public class GiftsManager : MonoBehaviour
         rewardObject.SetActive(false);
 
         GameControll.instance.afView("IMPROVEGIFTS", true);
-        int plusCOins = 5;
+        int plusCoins = 5;
 
         ArrayList gotThisTypes = new ArrayList();
         bool gotCoins = false;
@@ -1045,8 +1045,8 @@ public class GiftsManager : MonoBehaviour
         string DesTextCoins = "";
         string DesTexInfiniteTimes = "";
         int coinIndex = 0;
-        int coinIndexInfinite = 0;
-        int timeType = 0;
+        int infiniteIndex = 0;
+        int upgradedMinutes = 0;
         int time = 0;
         for (int i = 0; i < GivenGifts.Count; i++)
         {
@@ -1064,7 +1064,7 @@ public class GiftsManager : MonoBehaviour
             {
 
                 gotInfiniteTime = true;
-                coinIndexInfinite = i;
+                infiniteIndex = i;
                 DesTexInfiniteTimes = GivenGifts[i].desText;
                 time = GivenGifts[i].quantity;
 
@@ -1080,9 +1080,9 @@ public class GiftsManager : MonoBehaviour
             // "10" becomes "15", and 5 more coins are stored.
             int cant_added = int.Parse(DesTextCoins);
             Gift giftCoins = GivenGifts[coinIndex];
-            giftCoins.desText = "" + (cant_added + plusCOins);
+            giftCoins.desText = "" + (cant_added + plusCoins);
             GivenGifts[coinIndex] = giftCoins;
-            GivePresent(TypeOfPresent.Monedas, plusCOins);
+            GivePresent(TypeOfPresent.Monedas, plusCoins);
 
         }
         if (gotInfiniteTime)
@@ -1091,10 +1091,10 @@ public class GiftsManager : MonoBehaviour
             // "x20", and 900 + 300 = 1200 seconds of lives are granted. This assumes a two-digit
             // minute count.
             int cant_added = int.Parse(DesTexInfiniteTimes.Substring(1, 2));
-            Gift giftinfinite = GivenGifts[coinIndexInfinite];
-            timeType = cant_added + 5;
-            giftinfinite.desText = "x" + (timeType) + " "+ GameControll.instance.dataBase.getInGameText("Time_Minutes");
-            GivenGifts[coinIndexInfinite] = giftinfinite;
+            Gift giftinfinite = GivenGifts[infiniteIndex];
+            upgradedMinutes = cant_added + 5;
+            giftinfinite.desText = "x" + (upgradedMinutes) + " "+ GameControll.instance.dataBase.getInGameText("Time_Minutes");
+            GivenGifts[infiniteIndex] = giftinfinite;
             GivePresent(TypeOfPresent.VidasInfinitas, time + 300);
 
         }
@@ -1118,9 +1118,9 @@ public class GiftsManager : MonoBehaviour
         // also grants time + 600 s on top of the earlier +300 s grant.
         if ((gotInfiniteTime && (nonItemType == TypeOfPresent.VidasInfinitas)))
         {
-            Gift giftinfinite = GivenGifts[coinIndexInfinite];
-            giftinfinite.desText = "x" +(timeType +5) +" "+ GameControll.instance.dataBase.getInGameText("Time_Minutes");
-            GivenGifts[coinIndexInfinite] = giftinfinite;
+            Gift giftinfinite = GivenGifts[infiniteIndex];
+            giftinfinite.desText = "x" +(upgradedMinutes +5) +" "+ GameControll.instance.dataBase.getInGameText("Time_Minutes");
+            GivenGifts[infiniteIndex] = giftinfinite;
 
             GivePresent(TypeOfPresent.VidasInfinitas, time+600);
 
