@@ -420,8 +420,8 @@ public partial class TowerControll : MonoBehaviour
 
         // The side is picked from where the camera-to-block midpoint falls on screen. A midpoint
         // right of centre uses tnt_right.
-        Vector3 midlePoint = (Camera.main.transform.position + blockGrid[re, co].GetComponent<Block>().jumpPoint.position) * 0.5f;
-        Vector3 screenPoint = Camera.main.WorldToScreenPoint(midlePoint);
+        Vector3 middlePoint = (Camera.main.transform.position + blockGrid[re, co].GetComponent<Block>().jumpPoint.position) * 0.5f;
+        Vector3 screenPoint = Camera.main.WorldToScreenPoint(middlePoint);
 
         Transform tntPart;
 
@@ -458,7 +458,7 @@ public partial class TowerControll : MonoBehaviour
     public void shootFireWorkParticles(Vector3 pos, int color)
     {
         print("getting color index of: " + color);
-        Transform fireWork = Instantiate(GameControll.instance.vfxControll.particleFireWorkStart, pos, Quaternion.Euler(new Vector3(0f,0f,0f)));
+        Transform fireWork = Instantiate(GameControll.instance.vfxControll.particleFireWorkStart, pos, Quaternion.identity);
         fireWork.GetComponent<CoinCatControll>().play(color);
         // Only blocks that are already selected and not occluded get the fire particle. Call this
         // after the selection is built.
@@ -486,7 +486,7 @@ public partial class TowerControll : MonoBehaviour
 
     public void shootUnicornParticles(Vector3 pos)
     {
-        Instantiate(GameControll.instance.vfxControll.particleUnicornStart, new Vector3(0f,0f,0f), Camera.main.transform.rotation); 
+        Instantiate(GameControll.instance.vfxControll.particleUnicornStart, Vector3.zero, Camera.main.transform.rotation); 
         AudioSource.PlayClipAtPoint(GameControll.instance.soundControll.megaphonePU, GameControll.instance.soundControll.transform.position);
         foreach (GameObject obj in selectedBlocks)
         {
