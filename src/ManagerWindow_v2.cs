@@ -284,8 +284,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 	/// </summary>
 	public void checkLvls()
 	{
-		var couple = new Dictionary<string, string> ();
-		couple = StackSQL.newCheckLvls ();
+		var couple = StackSQL.newCheckLvls ();
 		if (couple!=null)
 		foreach (KeyValuePair<string, string> pair in couple) 
 		{
@@ -307,8 +306,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 	/// </summary>
 	public void checkDates()
 	{
-		var coupleOfDates = new Dictionary<string, string> ();
-		coupleOfDates = StackSQL.newCheckDates ();
+		var coupleOfDates = StackSQL.newCheckDates ();
 		if (coupleOfDates!=null)
 		foreach (KeyValuePair<string, string> pair in coupleOfDates) 
 		{
@@ -330,8 +328,7 @@ public class ManagerWindow_v2 : MonoBehaviour
 	/// </summary>
 	public void checkTagActivation() 
 	{
-		var tags = new List<string>();
-		tags = StackSQL.getTagsWithLvlAndDates ();
+		var tags = StackSQL.getTagsWithLvlAndDates ();
 
 		if (tags != null) {
 			foreach (var tag in tags) {				
