@@ -8,7 +8,7 @@ using Random = UnityEngine.Random;
 using Present = GiftsManager.TypeOfPresent;
 
 /// <summary>
-/// The gifts jobs as the scene joins them: GiftsManager with its reward box, cat box, coin counter,
+/// The gifts as the scene joins them: GiftsManager with its reward box, cat box, coin counter,
 /// lives director, no-connection window and window manager.
 /// </summary>
 public class GiftsTests : SceneTest
